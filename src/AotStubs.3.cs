@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// references they exist to make.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Mask declares no comparison operator of its own. The stub is therefore written against
