@@ -25,12 +25,12 @@ namespace Unity.VisualScripting.Generated.Aot {
             // type, so this instantiation cannot reuse code compiled for reference-type arguments.
             // Without a reference like this one, a graph calling the operator would have no
             // compiled body on a platform without runtime code generation.
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             // Both Invoke overloads are referenced, the one taking typed arguments and the one
             // taking none, so each is compiled for this instantiation. Dropping either call leaves
             // that path without ahead-of-time code, even though the constructor is still kept.
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Each method name joins namespace, type and operator name with underscores. Names must
@@ -45,9 +45,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             _ = (bool)arg0;
             // The single-argument form needs its own instantiation, StaticFunctionInvoker<Object,
             // bool>. Having the two-argument one compiled does not cover it.
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -57,9 +57,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // For UnityEngine.Object, == treats a destroyed object as equal to null, and null ==
             // null gives true here.
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -67,18 +67,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -86,9 +86,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -96,18 +96,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -125,18 +125,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -144,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -154,18 +154,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -173,9 +173,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -183,18 +183,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -212,18 +212,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -241,9 +241,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -255,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Timeline_ActivationTrack_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -265,9 +265,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -275,18 +275,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -294,9 +294,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -304,18 +304,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AnimationTrack_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -333,18 +333,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_TimelineAsset_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -352,9 +352,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -362,18 +362,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -381,9 +381,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -391,18 +391,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -420,18 +420,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -449,18 +449,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -468,9 +468,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -478,18 +478,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -497,9 +497,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -507,18 +507,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -526,9 +526,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -536,18 +536,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -555,9 +555,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 == arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -565,18 +565,18 @@ namespace Unity.VisualScripting.Generated.Aot {
             Object arg0 = null;
             Object arg1 = null;
             _ = arg0 != arg1;
-            var unit = new StaticFunctionInvoker<Object, Object, bool>(null);
-            unit.Invoke(null, arg0, arg1);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit() {
             Object arg0 = null;
             _ = (bool)arg0;
-            var unit = new StaticFunctionInvoker<Object, bool>(null);
-            unit.Invoke(null, arg0);
-            unit.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
